@@ -1,0 +1,11 @@
+using System;
+
+namespace ZalroVex
+{
+    public class BICfop
+    {
+        public Nullable<int> Codigo { set; get; }
+        public String NaturezaOperacao { set; get; }
+        public String Tipo { set; get; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace ZalroVex
+{
+    public class BIDevolucao
+    {
+        public Nullable<int> Codigo { set; get; }
+        public Nullable<DateTime> DataHora { set; get; }
+        public Nullable<int> BIEmpresa { set; get; }
+    }
+}

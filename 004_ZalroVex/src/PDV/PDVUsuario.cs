@@ -1,0 +1,6 @@
+namespace ZalroVex
+{
+	public class PDVUsuario
+	{
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+
+namespace ZalroVex
+{
+    public class Marca
+    {
+        public Nullable<System.Int32> Codigo
+        {
+            get;
+            set;
+        }
+
+        public String Descricao
+        {
+            get;
+            set;
+        }
+
+        public String Filial
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+
+namespace ZalroVex
+{
+    public class MobileInventarioInventario
+    {
+        public Nullable<System.Int32> Codigo
+        {
+            get;
+            set;
+        }
+
+        public String mipCodigoProduto
+        {
+            get;
+            set;
+        }
+
+        public Nullable<System.Double> Qtde
+        {
+            get;
+            set;
+        }
+
+        public String Coletor
+        {
+            get;
+            set;
+        }
+
+        public String CodigoBarra
+        {
+            get;
+            set;
+        }
+
+        public String Secao
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace ZalroVex
+{
+
+    public class RomaneioMontagem
+    {
+        public int? Codigo { get; set; }
+        public string Filial { get; set; }
+        public DateTime? Data { get; set; }
+        public int? Status { get; set; }
+        public int? Usuario { get; set; }
+        public int? Funcionario { get; set; }
+        public string Observacao { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZalroVex
+{
+    public class SituacaoFinanceira
+    {
+        public int? Codigo { get; set; }
+        public string Descricao { get; set; }
+        public string Finaliza { get; set; }
+    }
+}

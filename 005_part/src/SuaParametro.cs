@@ -1,0 +1,112 @@
+using System;
+using System.Data;
+
+namespace ZalroVexBaseLite
+{
+    public class SuaParametro
+    {
+        private string _Campo;
+		private string _Valor;
+
+		public string Campo
+		{
+			get
+			{
+				string NovoValor = _Campo;
+
+				if (TipoDados == DbType.Date)
+				{
+					NovoValor = "convert(date, " + NovoValor + ", 103)";
+				}
+
+				return NovoValor;
+			}
+			set
+			{
+				_Campo = value;
+			}
+		}
+		public string Valor
+		{
+			get
+			{
+				string NovoValor = _Valor;
+
+				if (TipoDados == DbType.Date)
+				{
+					NovoValor = "convert(date, '" + NovoValor + "', 103)";
+				}
+				else if (TipoDados == DbType.DateTime)
+				{
+					NovoValor = "convert(datetime, '" + NovoValor + "', 103)";
+				}
+				else if (TipoDados == DbType.String)
+				{
+					NovoValor = "'" + NovoValor + "'";
+				}
+
+				return NovoValor;
+			}
+			set
+			{
+				_Valor = value;
+			}
+		}
+		public DbType TipoDados { get; set; }
+        public SuaOperador Operador { get; set; }
+
+		public SuaParametro(string pCampo, string pValor, DbType pTipoDados)
+		{
+			Campo = pCampo;
+			Valor = pValor;
+			TipoDados = pTipoDados;
+		}
+
+        public SuaParametro(string pCampo, string pValor, DbType pTipoDados, SuaOperador pOperador)
+        {
+            Campo = pCampo;
+            Valor = pValor;
+            TipoDados = pTipoDados;
+            Operador = pOperador;            
+        }
+
+        public String RetornaCondicao()
+        {
+            string Tmp = "";
+            if (Operador == SuaOperador.Igual || Operador == SuaOperador.Nenhum)
+                Tmp = "{0} = {1}";
+            else if (Operador == SuaOperador.Diferente)
+                Tmp = "{0} <> {1}";
+            else if (Operador == SuaOperador.MaiorIgual)
+                Tmp = "{0} >= {1}";
+            else if (Operador == SuaOperador.Maior)
+                Tmp = "{0} > {1}";
+            else if (Operador == SuaOperador.MenorIgual)
+                Tmp = "{0} <= {1}";
+            else if (Operador == SuaOperador.Menor)
+                Tmp = "{0} < {1}";
+            else if (Operador == SuaOperador.Inicie)
+                Tmp = "{0} like '{1}%'";
+            else if (Operador == SuaOperador.Termine)
+                Tmp = "{0} like '%{1}'";
+            else if (Operador == SuaOperador.Contenha)
+                Tmp = "{0} like '%{1}%'";
+            else if (Operador == SuaOperador.Entre)
+                Tmp = "{0} in ({1})";
+            else if (Operador == SuaOperador.Nulo)
+                Tmp = "{0} is null";
+            else if (Operador == SuaOperador.NaoNulo)
+                Tmp = "{0} is not null";
+            else if (Operador == SuaOperador.NullOuEntre)
+                Tmp = "({0} is null or {0} in ({1}))";
+            else if (Operador == SuaOperador.NullOuDiferente)
+                Tmp = "({0} is null or {0} <> ({1}))";
+            else if (Operador == SuaOperador.NullOuNaoEntre)
+                Tmp = "({0} is null or {0} not in ({1}))";
+
+            return String.Format(Tmp, Campo, Valor);
+        }
+    }
+
+
+}

@@ -1,0 +1,9 @@
+namespace ObveVan
+{
+    public class Usuario
+    {
+        public int? Codigo { get; set; }
+
+        public string Senha { get; set; }
+    }
+}
