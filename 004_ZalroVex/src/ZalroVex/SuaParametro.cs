@@ -72,9 +72,9 @@ namespace ZalroVex
             else if (Operador == SuaOperador.Menor)
                 _Retorno = "{0} < {1}";
             else if (Operador == SuaOperador.Inicie)
-                _Retorno = "{0} like '%{1}'";
-            else if (Operador == SuaOperador.Termine)
                 _Retorno = "{0} like '{1}%'";
+            else if (Operador == SuaOperador.Termine)
+                _Retorno = "{0} like '%{1}'";
             else if (Operador == SuaOperador.Contenha)
                 _Retorno = "{0} like '%{1}%'";
             else if (Operador == SuaOperador.Entre)
