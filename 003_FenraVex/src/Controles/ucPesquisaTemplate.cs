@@ -106,7 +106,7 @@ namespace FenraVex
         //este método chama o form escolha para retorno de um ou vários campos.
         public List<string> ChamaFormPesquisaEscolha(string pTemplateName)
         {
-            ucPesquisaFormEscolha vPesquisa = new ucPesquisaFormEscolha();
+            ucPesquisaFormEscolhaMultiplo vPesquisa = new ucPesquisaFormEscolhaMultiplo();
             vPesquisa.PesqTemplate = retornaTemplatePeloNome(pTemplateName);
             vPesquisa.Template = this;
             vPesquisa.Pesquisa = null;

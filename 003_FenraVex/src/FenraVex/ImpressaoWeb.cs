@@ -248,19 +248,7 @@ namespace FenraVex
             HttpContext.Current.Response.ContentEncoding = System.Text.Encoding.GetEncoding("Windows-1252");
             HttpContext.Current.Response.AppendHeader("Content-Disposition", "attachment; filename=\"" + pNome + "-" + Guid.NewGuid().ToString() + ".csv\"");
 
-            for (int k = 0; k < dt.Columns.Count; k++)
-            {
-                HttpContext.Current.Response.Write(dt.Columns[k].ColumnName);
-                HttpContext.Current.Response.Write(k < dt.Columns.Count - 1 ? delimiter : Environment.NewLine);
-            }
-            foreach (DataRow row in dt.Rows)
-            {
-                for (int k = 0; k < dt.Columns.Count; k++)
-                {
-                    HttpContext.Current.Response.Write(row[k].ToString().Replace("\n", "").Replace("\r", ""));
-                    HttpContext.Current.Response.Write(k < dt.Columns.Count - 1 ? delimiter : Environment.NewLine);
-                }
-            }
+            FenraVexExportacao.ExportaCSV(dt, HttpContext.Current.Response.Output, delimiter);
             HttpContext.Current.Response.End();
         }
     }

@@ -1,8 +1,122 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 
 namespace FenraVex
 {
+    [Serializable]
+    public class SuaPesqTemplate
+    {
+        private SuaPesqTemplateItemCollection _Itens;
+        private List<string> _SQLCampos;
+        private List<string> _SQLJoin;
+        private List<string> _SQLWhere;
+
+        public SuaPesqTemplate()
+        {
+            _Itens = new SuaPesqTemplateItemCollection();
+            _SQLCampos = new List<string>();
+            _SQLJoin = new List<string>();
+            _SQLWhere = new List<string>();
+        }
+
+        /// <summary>
+        /// Nome do template, usado para encontrá-lo e para salvar a ordem das colunas
+        /// </summary>
+        public string Nome { get; set; }
+
+        /// <summary>
+        /// Tabela pesquisada
+        /// </summary>
+        public string NomeDaTabela { get; set; }
+
+        /// <summary>
+        /// Campo retornado pela pesquisa
+        /// </summary>
+        public string CampoChave { get; set; }
+
+        /// <summary>
+        /// Campo mostrado como descrição do registro escolhido
+        /// </summary>
+        public string CampoDescricao { get; set; }
+
+        /// <summary>
+        /// Campo selecionado ao abrir a pesquisa (se vazio, o CampoDescricao)
+        /// </summary>
+        public string CampoPesquisaPadrao { get; set; }
+
+        /// <summary>
+        /// Título da tela de pesquisa
+        /// </summary>
+        public string DescricaoPesquisa { get; set; }
+
+        /// <summary>
+        /// Largura da tela de pesquisa (0 mantém a largura padrão)
+        /// </summary>
+        public int FormWidth { get; set; }
+
+        /// <summary>
+        /// Campos da pesquisa
+        /// </summary>
+        public SuaPesqTemplateItemCollection Itens
+        {
+            get { return _Itens; }
+            set { _Itens = value; }
+        }
+
+        /// <summary>
+        /// Campos adicionais do SELECT
+        /// </summary>
+        public List<string> SQLCampos
+        {
+            get { return _SQLCampos; }
+            set { _SQLCampos = value ?? new List<string>(); }
+        }
+
+        /// <summary>
+        /// Joins da pesquisa
+        /// </summary>
+        public List<string> SQLJoin
+        {
+            get { return _SQLJoin; }
+            set { _SQLJoin = value ?? new List<string>(); }
+        }
+
+        /// <summary>
+        /// Condições fixas do WHERE
+        /// </summary>
+        public List<string> SQLWhere
+        {
+            get { return _SQLWhere; }
+            set { _SQLWhere = value ?? new List<string>(); }
+        }
+
+        /// <summary>
+        /// Pesquisa tudo ao abrir a tela
+        /// </summary>
+        public bool AoAbrirSelecionaTudo { get; set; }
+
+        /// <summary>
+        /// Não oferece a operação "Tudo"
+        /// </summary>
+        public bool BloqueiaOpcaoTudo { get; set; }
+
+        /// <summary>
+        /// Não filtra pela filial do ambiente
+        /// </summary>
+        public bool NaoFiltraFilial { get; set; }
+
+        /// <summary>
+        /// Não filtra pela empresa do ambiente
+        /// </summary>
+        public bool NaoFiltraEmpresa { get; set; }
+
+        /// <summary>
+        /// Abre a pesquisa com vários filtros (ucPesquisaFormMultiplo)
+        /// </summary>
+        public bool FiltrosMultiplos { get; set; }
+    }
+
     public class SuaPesqTemplateCollection : CollectionBase
     {
         public SuaPesqTemplate this[int index]

@@ -256,7 +256,7 @@ namespace FenraVex
             }
         }
 
-        private void btnPesquisar_Click(object sender, EventArgs e)
+        protected void btnPesquisar_Click(object sender, EventArgs e)
         {
             FenraVexDBBase suabd = null;
 
@@ -554,7 +554,7 @@ namespace FenraVex
             dgPesquisa.Focus();
         }
 
-        private void dgPesquisa_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        protected virtual void dgPesquisa_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
         }
 
@@ -564,7 +564,7 @@ namespace FenraVex
                 btnPesquisar_Click(sender, e);
         }
 
-        private void dgPesquisa_KeyDown(object sender, KeyEventArgs e)
+        protected virtual void dgPesquisa_KeyDown(object sender, KeyEventArgs e)
         {
         }
 
@@ -583,7 +583,7 @@ namespace FenraVex
             Close();
         }
 
-        private void btnOK_Click(object sender, EventArgs e)
+        protected virtual void btnOK_Click(object sender, EventArgs e)
         {
             PesquisaRetorno = new List<string>();
 
@@ -650,7 +650,7 @@ namespace FenraVex
             cbCondicao.Visible = true;
         }
 
-        private void MontaCampoFiltro()
+        protected void MontaCampoFiltro()
         {
             string stFiltro = "";
 

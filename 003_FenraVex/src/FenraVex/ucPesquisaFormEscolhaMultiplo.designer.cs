@@ -412,17 +412,17 @@ namespace FenraVex
 
         private System.Windows.Forms.Label lblRegistros;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Button btnLimpar;
-        private System.Windows.Forms.Button btnAdicionar;
-        private System.Windows.Forms.Label label4;
+        protected System.Windows.Forms.Button btnLimpar;
+        protected System.Windows.Forms.Button btnAdicionar;
+        protected System.Windows.Forms.Label label4;
         private System.Windows.Forms.Button btnCancelar;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         private System.Windows.Forms.StatusStrip statusStrip1;
-        private System.Windows.Forms.ComboBox cbCondicao;
-        private System.Windows.Forms.Label lblCondicao;
-        private System.Windows.Forms.TextBox txtFiltroAdicionado;
+        protected System.Windows.Forms.ComboBox cbCondicao;
+        protected System.Windows.Forms.Label lblCondicao;
+        protected System.Windows.Forms.TextBox txtFiltroAdicionado;
         private System.Windows.Forms.Button btnOK;
-        private System.Windows.Forms.DataGridView dgPesquisa;
+        protected System.Windows.Forms.DataGridView dgPesquisa;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
         private System.Windows.Forms.TextBox txtFiltro;
@@ -438,6 +438,6 @@ namespace FenraVex
         private System.Windows.Forms.ToolStripMenuItem gradeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem salvarOrdemDasColunasToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem restaurarOrdemDasColunasToolStripMenuItem;
-        private System.Windows.Forms.CheckBox chkSelecionarTodos;
+        protected System.Windows.Forms.CheckBox chkSelecionarTodos;
     }
 }

@@ -1,0 +1,8 @@
+namespace FenraVex
+{
+    public enum ucPesquisaTipo
+    {
+        ecTTexto,
+        ecTNumero
+    }
+}
