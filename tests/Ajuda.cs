@@ -23,7 +23,7 @@ static class Ajuda
         vTimer.Start();
     }
 
-    public static T Controle<T>(Form pForm, string pNome) where T : Control
+    public static T Controle<T>(Control pForm, string pNome) where T : Control
     {
         return (T)pForm.Controls.Find(pNome, true)[0];
     }
