@@ -9,12 +9,12 @@ using System.Windows.Forms;
 /// </summary>
 static class Ajuda
 {
-    public static void AoAbrir(Action<Form> pAcao)
+    public static void AoAbrir(Action<Form> pAcao, bool pModal = true)
     {
         Timer vTimer = new Timer { Interval = 50 };
         vTimer.Tick += (s, e) =>
         {
-            Form vForm = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+            Form vForm = Application.OpenForms.Cast<Form>().LastOrDefault(f => (f.Modal || !pModal) && f.Visible);
             if (vForm == null) return;
             vTimer.Stop();
             vTimer.Dispose();
