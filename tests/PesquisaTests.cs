@@ -65,6 +65,7 @@ public class PesquisaTests
             Ajuda.Controle<ComboBox>(f, "cbCondicao").SelectedIndex = 0;
             Ajuda.Controle<ComboBox>(f, "cbCampo").SelectedIndex = 2;
             Ajuda.Controle<ComboBox>(f, "cbOpcao").SelectedIndex = 1;
+            Assert.Equal("J", Ajuda.Controle<ComboBox>(f, "cbOpcao").SelectedValue);
             Ajuda.Controle<Button>(f, "btnAdicionar").PerformClick();
             Ajuda.Controle<Button>(f, "btnPesquisar").PerformClick();
             DataGridView vGrade = Ajuda.Controle<DataGridView>(f, "dgPesquisa");

@@ -247,7 +247,7 @@ namespace FenraVex
 
                 if (item.CampoDeEscolha)
                 {
-                    cbOpcao.ValueMember = "Codigo";
+                    cbOpcao.ValueMember = "Valor";
                     cbOpcao.DisplayMember = "Descricao";
                     cbOpcao.DataSource = item.ItensEscolha;
 
