@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using FenraVex;
@@ -109,6 +111,51 @@ public class PesquisaTests
 
         Ajuda.AoAbrir(f => { Filtra(f, 0, "Maior", "1"); Ajuda.Controle<Button>(f, "btnOK").PerformClick(); });
         Assert.Empty(vTemplate.ChamaFormPesquisaEscolhaMultiplo("pesqpessoa", "PesTipo = 'F'"));
+    }
+
+    static ToolStripItem Menu(Form pForm, string pTexto)
+    {
+        ContextMenuStrip vMenu = Ajuda.Controle<DataGridView>(pForm, "dgPesquisa").ContextMenuStrip;
+        return vMenu.Items.Cast<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(i.DropDownItems.Cast<ToolStripMenuItem>())).First(i => i.Text == pTexto);
+    }
+
+    static string OrdemDa(DataGridView pGrade)
+    {
+        return string.Join(",", pGrade.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.Index));
+    }
+
+    // abre a escolha, age sobre a tela e devolve a ordem de exibição das colunas dela
+    static string Ordem(ucPesquisaTemplate pTemplate, Action<Form> pAcao)
+    {
+        string vOrdem = null;
+        Ajuda.AoAbrir(f =>
+        {
+            vOrdem = OrdemDa(Ajuda.Controle<DataGridView>(f, "dgPesquisa"));
+            pAcao(f);
+            Ajuda.Controle<Button>(f, "btnCancelar").PerformClick();
+        });
+        pTemplate.ChamaFormPesquisaEscolhaMultiplo("pesqpessoa");
+        return vOrdem;
+    }
+
+    [Fact]
+    public void Grade_salva_e_restaura_a_ordem_das_colunas_e_recusa_exportar_sem_dados()
+    {
+        ucPesquisaTemplate vTemplate = Template();
+        SuaDataGridView.ClearColumnOrder("pesqpessoa");
+        string vSalva = null;
+        Assert.Equal("0,1,2,3", Ordem(vTemplate, f =>
+        {
+            Ajuda.AoAbrir(m => { Assert.Equal("Dados", m.Text); m.Close(); });
+            Menu(f, "Exportar para CSV").PerformClick();
+            Ajuda.Controle<DataGridView>(f, "dgPesquisa").Columns[3].DisplayIndex = 1;
+            vSalva = OrdemDa(Ajuda.Controle<DataGridView>(f, "dgPesquisa"));
+            Ajuda.AoAbrir(m => m.Close());
+            Menu(f, "Salvar Ordem das Colunas").PerformClick();
+        }));
+        Assert.NotEqual("0,1,2,3", vSalva);
+        Assert.Equal(vSalva, Ordem(vTemplate, f => { Ajuda.AoAbrir(m => m.Close()); Menu(f, "Restaurar Ordem das Colunas").PerformClick(); }));
+        Assert.Equal("0,1,2,3", Ordem(vTemplate, f => { }));
     }
 }
 

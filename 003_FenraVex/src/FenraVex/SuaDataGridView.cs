@@ -24,8 +24,14 @@ namespace FenraVex
             string[] vOrdem = File.ReadAllText(vArquivo).Trim().Split(';');
             if (vOrdem.Length != pGrade.Columns.Count) return;
 
-            for (int i = 0; i < vOrdem.Length; i++)
-                pGrade.Columns[Convert.ToInt32(vOrdem[i])].DisplayIndex = i;
+            // leva cada coluna, na ordem salva, para o fim da grade
+            foreach (string vIndice in vOrdem)
+            {
+                DataGridViewColumn vColuna = pGrade.Columns[Convert.ToInt32(vIndice)];
+                vColuna.DisplayIndex = pGrade.Columns.Count - 1;
+                if (vColuna.DisplayIndex != pGrade.Columns.Count - 1) // no Mono, o empate fica com o menor Index
+                    vColuna.DisplayIndex = pGrade.Columns.Count;
+            }
         }
 
         public static void SaveColumnOrder(DataGridView pGrade, string pNome)
