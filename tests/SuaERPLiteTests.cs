@@ -110,8 +110,7 @@ public class SuaERPLiteTests
         Assert.Equal(new[] { "1 | 1 | 1 | Ana | 1 | Dinheiro", "3 | 2 | 3 | Bruno | 2 | Cartão" }, vLinhas.Skip(2).Select(l => string.Join(" | ", l.Split('|').Take(6).Select(c => c.Trim()))));
 
         Assert.Equal(new[] { "3" }, Imprime(new frmRelContasReceber(), "2020-04-01", "2020-04-30", "2", null).Skip(2).Select(l => l.Split('|')[0].Trim()));
-        Assert.Equal(new[] { "1" }, Imprime(new frmRelContasReceber(), "2020-01-01", "2020-12-31", "1", "1").Skip(2).Take(1).Select(l => l.Split('|')[0].Trim()));
-        Assert.Equal(2, Imprime(new frmRelContasReceber(), "2020-01-01", "2020-12-31", "1", "1").Count - 2);
+        Assert.Equal(new[] { "1", "5" }, Imprime(new frmRelContasReceber(), "2020-01-01", "2020-12-31", "1", "1").Skip(2).Select(l => l.Split('|')[0].Trim()));
     }
 
     [Fact]

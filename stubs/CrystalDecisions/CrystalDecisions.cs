@@ -29,7 +29,6 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public ReportDocument() { Subreports = new Subreports(); }
 
-        public string FileName { get; private set; }
         public string Name { get; internal set; }
         public Subreports Subreports { get; private set; }
 
@@ -37,7 +36,6 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             if (!File.Exists(pArquivo))
                 throw new FileNotFoundException("Relatório não encontrado: " + pArquivo, pArquivo);
-            FileName = pArquivo;
             Name = Path.GetFileNameWithoutExtension(pArquivo);
         }
 
@@ -58,7 +56,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             _Parametros.Add(new KeyValuePair<string, object>(pNome, pValor));
         }
 
-        public string Texto()
+        internal string Texto()
         {
             StringBuilder vTexto = new StringBuilder();
             vTexto.AppendLine("Relatório: " + Name);
