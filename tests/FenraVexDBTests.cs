@@ -42,7 +42,9 @@ public class FenraVexDBTests
         Assert.Equal(1, vDB.ExecuteNonQuery("insert into Teste values (@Codigo, @Nome)",
             new[] { new SQLiteParameter("Codigo", 1), new SQLiteParameter("Nome", "um") }));
         Assert.Equal(1L, Convert.ToInt64(vDB.ExecuteScalar("select count(*) from Teste")));
+        Assert.Equal(1, vDB.ExecuteNonQuerySP("update Teste set Nome = @Nome", new[] { new SQLiteParameter("Nome", "um") }));
         vDB.AbreConexao();
+        Assert.Equal(1, vDB.ExecuteNonQuerySPManual("update Teste set Nome = @Nome", new[] { new SQLiteParameter("Nome", "um") }));
         using (SQLiteDataReader vLeitor = vDB.ExecuteReader("select Nome from Teste"))
         {
             Assert.True(vLeitor.Read());

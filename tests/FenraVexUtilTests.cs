@@ -53,6 +53,8 @@ public class FenraVexUtilTests
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
             Assert.Equal("1234,50", FenraVexUI.FormataValor(1234.5));
             Assert.Equal("1.234,50", FenraVexUI.FormataValorMilhar((double?)1234.5));
+            Assert.Equal("0,00", FenraVexUI.FormataValor((double?)null));
+            Assert.Equal("0,00", FenraVexUI.FormataValorMilhar((double?)null));
             Assert.Equal("1234.500", FenraVexIO.FormataValorFinanceira(1234.5, 3));
         }
         finally
@@ -90,7 +92,10 @@ public class FenraVexUtilTests
         Assert.False(Recusa(vCampo, ' '));
         vCampo.Text = "12";
         Assert.Equal(12, vCampo.ValorInteiro);
+        Assert.Equal(12m, vCampo.ValorDecimal);
         typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vCampo, new object[] { System.EventArgs.Empty });
         Assert.Equal(12.0.ToString("0.00"), vCampo.Text);
+        vCampo.Text = "-";
+        Assert.Equal(0m, vCampo.ValorDecimal);
     }
 }

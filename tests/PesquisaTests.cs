@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using FenraVex;
 using Xunit;
@@ -76,6 +77,19 @@ public class PesquisaTests
         });
         Assert.Equal("2", vTemplate.ChamaFormPesquisaMultiplo("pesqpessoa"));
 
+        // texto num campo inteiro, no filtro simples e nos filtros adicionados, é comparado como valor
+        int[] vLinhas = new int[2];
+        Ajuda.AoAbrir(f =>
+        {
+            vLinhas[0] = Filtra(f, 0, "Igual", "Ana").Rows.Count;
+            Ajuda.Controle<Button>(f, "btnAdicionar").PerformClick();
+            Ajuda.Controle<Button>(f, "btnPesquisar").PerformClick();
+            vLinhas[1] = Ajuda.Controle<DataGridView>(f, "dgPesquisa").Rows.Count;
+            Ajuda.Controle<Button>(f, "btnCancelar").PerformClick();
+        });
+        vTemplate.ChamaFormPesquisaMultiplo("pesqpessoa");
+        Assert.Equal(new[] { 0, 0 }, vLinhas);
+
         // o ucPesquisa com FiltrosMultiplos abre esta tela já com os seus filtros padrão
         SuaPesqTemplate vPesq = vTemplate.Templates[0];
         vPesq.FiltrosMultiplos = vPesq.AoAbrirSelecionaTudo = true;
@@ -111,6 +125,12 @@ public class PesquisaTests
 
         Ajuda.AoAbrir(f => { Filtra(f, 0, "Maior", "1"); Ajuda.Controle<Button>(f, "btnOK").PerformClick(); });
         Assert.Empty(vTemplate.ChamaFormPesquisaEscolhaMultiplo("pesqpessoa", "PesTipo = 'F'"));
+
+        // o filtro de uma chamada não fica no template para a próxima
+        int vLinhas = 0;
+        Ajuda.AoAbrir(f => { vLinhas = Filtra(f, 1, "Tudo", null).Rows.Count; Ajuda.Controle<Button>(f, "btnCancelar").PerformClick(); });
+        vTemplate.ChamaFormPesquisaEscolhaMultiplo("pesqpessoa");
+        Assert.Equal(3, vLinhas);
     }
 
     static ToolStripItem Menu(Form pForm, string pTexto)
@@ -197,6 +217,13 @@ public class ucPesquisaTests
         Assert.True(FenraVexUtilTests.Recusa(vCampo.txtPesquisa, 'x'));
         vCampo.TipoDigitacao = ucPesquisaTipo.ecTTexto;
         Assert.False(FenraVexUtilTests.Recusa(vCampo.txtPesquisa, 'x'));
+
+        // Ctrl+F abre a pesquisa como o botão, avisando antes
+        int vAntes = 0;
+        vCampo.AntesDePesquisar += (s, e) => vAntes++;
+        Ajuda.AoAbrir(f => f.Close());
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vCampo.txtPesquisa, new object[] { new KeyEventArgs(Keys.Control | Keys.F) });
+        Assert.Equal(1, vAntes);
         vTela.Close();
     }
 }

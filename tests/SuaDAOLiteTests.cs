@@ -113,8 +113,8 @@ public class SuaDAOLiteTests
 
         vItens.excluirPorVenda(1);
         vParcelas.excluirPorVenda(1);
-        Assert.Equal(new ObveVan.VendaItens[] { null }, vItens.listaPorVenda(1));
-        Assert.Equal(new ObveVan.VendaParcelas[] { null }, vParcelas.listaPorVenda(1));
+        Assert.Empty(vItens.listaPorVenda(1));
+        Assert.Empty(vParcelas.listaPorVenda(1));
         Assert.NotNull(new SuaDAOLite.Venda(false, null).listaPorCodigo(1));
     }
 

@@ -132,6 +132,7 @@ public class SuaERPLiteTests
         Assert.Equal(new[] { "2", "4" }, Imprime(new frmRelRecebimentoPeriodo(), "2020-03-31", "2020-04-18", null, null).Skip(2).Select(l => l.Split('|')[0].Trim()));
         Assert.Equal(new[] { "2" }, Imprime(new frmRelRecebimentoPeriodo(), "2020-04-02", "2020-04-30", null, null).Skip(2).Select(l => l.Split('|')[0].Trim()));
         Assert.Equal(new[] { "4" }, Imprime(new frmRelRecebimentoPeriodo(), "2020-01-01", "2020-12-31", "2", null).Skip(2).Select(l => l.Split('|')[0].Trim()));
+        Assert.Equal(new[] { "4" }, Imprime(new frmRelRecebimentoPeriodo(), "2020-01-01", "2020-12-31", null, "1").Skip(2).Select(l => l.Split('|')[0].Trim()));
     }
 
     [Fact]

@@ -31,6 +31,8 @@ public class SuaParametroTests
     public void Lite_aspas_e_datas_por_tipo()
     {
         Assert.Equal("c = 'x'", new Lite.SuaParametro("c", "x", DbType.String).RetornaCondicao());
+        Assert.Equal("c = 'D''Avila'", new Lite.SuaParametro("c", "D'Avila", DbType.String).RetornaCondicao());
+        Assert.Equal("c like '%D''Avila%'", new Lite.SuaParametro("c", "D'Avila", DbType.String, Lite.SuaOperador.Contenha).RetornaCondicao());
         Assert.Equal("convert(date, c, 103) = convert(date, '01/02/2020', 103)",
             new Lite.SuaParametro("c", "01/02/2020", DbType.Date).RetornaCondicao());
         Assert.Equal("c >= convert(datetime, '01/02/2020', 103)",
@@ -60,6 +62,7 @@ public class SuaParametroTests
     {
         Assert.Equal("c = 'D''Avila'", new Zv.SuaParametro("c", "D'Avila", DbType.String).RetornaCondicao());
         Assert.Equal("c = ''", new Zv.SuaParametro("c", null, DbType.String).RetornaCondicao());
+        Assert.Equal("c like 'D''Avila%'", new Zv.SuaParametro("c", "D'Avila", DbType.String, Zv.SuaOperador.Inicie).RetornaCondicao());
         Assert.Equal("c < convert(date, '01/02/2020', 103)",
             new Zv.SuaParametro("c", "01/02/2020", DbType.Date, Zv.SuaOperador.Menor).RetornaCondicao());
         Assert.Equal("c = convert(datetime, 'a''b', 103)",

@@ -34,15 +34,15 @@ namespace ZalroVexBaseLite
 
 				if (TipoDados == DbType.Date)
 				{
-					NovoValor = "convert(date, '" + NovoValor + "', 103)";
+					NovoValor = "convert(date, '" + EscapaAspas(NovoValor) + "', 103)";
 				}
 				else if (TipoDados == DbType.DateTime)
 				{
-					NovoValor = "convert(datetime, '" + NovoValor + "', 103)";
+					NovoValor = "convert(datetime, '" + EscapaAspas(NovoValor) + "', 103)";
 				}
 				else if (TipoDados == DbType.String)
 				{
-					NovoValor = "'" + NovoValor + "'";
+					NovoValor = "'" + EscapaAspas(NovoValor) + "'";
 				}
 
 				return NovoValor;
@@ -68,6 +68,11 @@ namespace ZalroVexBaseLite
             Valor = pValor;
             TipoDados = pTipoDados;
             Operador = pOperador;            
+        }
+
+        private static string EscapaAspas(string pValor)
+        {
+            return (pValor ?? "").Replace("'", "''");
         }
 
         public String RetornaCondicao()
@@ -103,6 +108,10 @@ namespace ZalroVexBaseLite
                 Tmp = "({0} is null or {0} <> ({1}))";
             else if (Operador == SuaOperador.NullOuNaoEntre)
                 Tmp = "({0} is null or {0} not in ({1}))";
+
+            // o like já põe as aspas: o valor entra só escapado
+            if (Operador == SuaOperador.Inicie || Operador == SuaOperador.Termine || Operador == SuaOperador.Contenha)
+                return String.Format(Tmp, Campo, EscapaAspas(_Valor));
 
             return String.Format(Tmp, Campo, Valor);
         }

@@ -241,6 +241,8 @@ namespace SuaDAOLite
             lstParametros.Add(new ZalroVexBaseLite.SuaParametro("VndCodigo", pCodigo.ToString(), System.Data.DbType.Int32));
             
             IList<ObveVan.VendaItens> resultado = listaCampo(lstParametros);
+            if( resultado[0] == null )
+                resultado.Clear();
             return resultado;
         }
         

@@ -54,6 +54,7 @@ namespace FenraVex
             ucPesquisaForm vPesquisa = new ucPesquisaForm();
 
             vPesquisa.PesqTemplate = retornaTemplatePeloNome(pTemplateName);
+            List<String> vSQLWhere = vPesquisa.PesqTemplate.SQLWhere;
 
             if (pSQLWHere != "")
             {
@@ -66,6 +67,7 @@ namespace FenraVex
             vPesquisa.Template = this;
             vPesquisa.Pesquisa = null;
             vPesquisa.ShowDialog();
+            vPesquisa.PesqTemplate.SQLWhere = vSQLWhere;
 
             return vPesquisa.PesquisaRetorno;
 
@@ -81,6 +83,7 @@ namespace FenraVex
             ucPesquisaFormMultiplo vPesquisa = new ucPesquisaFormMultiplo();
 
             vPesquisa.PesqTemplate = retornaTemplatePeloNome(pTemplateName);
+            List<String> vSQLWhere = vPesquisa.PesqTemplate.SQLWhere;
 
             if (pSQLWHere != "")
             {
@@ -93,6 +96,7 @@ namespace FenraVex
             vPesquisa.Template = this;
             vPesquisa.Pesquisa = null;
             vPesquisa.ShowDialog();
+            vPesquisa.PesqTemplate.SQLWhere = vSQLWhere;
 
             return vPesquisa.PesquisaRetorno;
 
@@ -128,6 +132,7 @@ namespace FenraVex
         {
             ucPesquisaFormEscolhaMultiplo vPesquisa = new ucPesquisaFormEscolhaMultiplo();
             vPesquisa.PesqTemplate = retornaTemplatePeloNome(pTemplateName);
+            List<String> vSQLWhere = vPesquisa.PesqTemplate.SQLWhere;
 
             if (pSQLWHere != "")
             {
@@ -140,6 +145,7 @@ namespace FenraVex
             vPesquisa.Pesquisa = null;
 
             vPesquisa.ShowDialog();
+            vPesquisa.PesqTemplate.SQLWhere = vSQLWhere;
 
             return vPesquisa.PesquisaRetorno;
         }

@@ -118,7 +118,7 @@ namespace FenraVex
 		/// Método para executar sql que não retorna resultados
 		/// </summary>
 		/// <param name="pComandoSQL">Comando a ser executado</param>
-        /// <param name="pParametros">Parametros do StoredProcedure à ser executada</param>
+        /// <param name="pParametros">Parametros do sql à ser executado</param>
 		/// <returns>o número de linhas afetadas</returns>
 		public int ExecuteNonQuerySP(string pComandoSQL, SQLiteParameter[] pParametros)
 		{
@@ -133,7 +133,7 @@ namespace FenraVex
                 Cmd.CommandText = pComandoSQL;
                 Cmd.CommandTimeout = 0;
                 Cmd.Parameters.AddRange(pParametros);
-                Cmd.CommandType = System.Data.CommandType.StoredProcedure;
+                Cmd.CommandType = System.Data.CommandType.Text;
                 iRetorno = Cmd.ExecuteNonQuery();
             }
             finally
@@ -148,7 +148,7 @@ namespace FenraVex
         /// Método para executar sql que não retorna resultados
         /// </summary>
         /// <param name="pComandoSQL">Comando a ser executado</param>
-        /// <param name="pParametros">Parametros do StoredProcedure à ser executada</param>
+        /// <param name="pParametros">Parametros do sql à ser executado</param>
         /// <returns>o número de linhas afetadas</returns>
         public int ExecuteNonQuerySPManual(string pComandoSQL, SQLiteParameter[] pParametros)
         {
@@ -161,7 +161,7 @@ namespace FenraVex
                 Cmd.CommandText = pComandoSQL;
                 Cmd.CommandTimeout = 0;
                 Cmd.Parameters.AddRange(pParametros);
-                Cmd.CommandType = System.Data.CommandType.StoredProcedure;
+                Cmd.CommandType = System.Data.CommandType.Text;
                 iRetorno = Cmd.ExecuteNonQuery();
             }
             finally

@@ -35,7 +35,7 @@ namespace FenraVex
         /// <returns></returns>
         public static string FormataValor(Double? pValor)
         {
-            return pValor.Value.ToString("####0.00");
+            return pValor.GetValueOrDefault().ToString("####0.00");
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace FenraVex
         /// <returns></returns>
         public static string FormataValorMilhar(Double? pValor)
         {
-            return pValor.Value.ToString("#,##0.00");
+            return pValor.GetValueOrDefault().ToString("#,##0.00");
         }
         #endregion
     }

@@ -104,6 +104,7 @@ namespace FenraVex
             }
             finally
             {
+                Cmd.CommandType = CommandType.Text;
                 FechaConexao();
             }
 

@@ -82,7 +82,11 @@ namespace FenraVex
         {
             get
             {
-                return decimal.Parse(Text);
+                var retorno = 0m;
+
+                decimal.TryParse(Text, out retorno);
+
+                return retorno;
             }
         }
 

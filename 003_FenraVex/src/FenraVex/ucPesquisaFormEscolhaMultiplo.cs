@@ -439,7 +439,7 @@ namespace FenraVex
                                                                                                 strCampoWhere : ((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome) + ", 104)" + strOperacao + strValor);
                     else
                         strPesquisa.AppendLine("and " + strTabela +
-                            (string.IsNullOrEmpty(((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome) ? strCampoWhere : ((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome) + strOperacao + strValor);
+                            (string.IsNullOrEmpty(((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome) ? strCampoWhere : ((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome) + strOperacao + " '" + strValor + "'");
                 }
             }
             else
@@ -537,7 +537,7 @@ namespace FenraVex
                             if (item.TemplateItem.TipoCampo == SuaPesqTipoCampo.spTcData)
                             strPesquisa.AppendLine(condicao + " (convert(date, " + strTabela + (string.IsNullOrEmpty(item.CampoEscolhaNome) ? strCampoWhere : item.CampoEscolhaNome) + ", 104)" + strOperacao + strValor + ")");
                         else
-                            strPesquisa.AppendLine(condicao + " (" + strTabela + (string.IsNullOrEmpty(item.CampoEscolhaNome) ? strCampoWhere : item.CampoEscolhaNome) + strOperacao + strValor + ")");
+                            strPesquisa.AppendLine(condicao + " (" + strTabela + (string.IsNullOrEmpty(item.CampoEscolhaNome) ? strCampoWhere : item.CampoEscolhaNome) + strOperacao + " '" + strValor + "')");
                     }
                     else
                         strPesquisa.AppendLine(condicao + " (1=1)");

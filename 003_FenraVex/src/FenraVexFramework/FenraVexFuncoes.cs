@@ -133,9 +133,9 @@ namespace FenraVex
 
             StringBuilder vSQL = new StringBuilder();
             vSQL.Append("select TecCodigoAscii from PdvTecladoAtalho where TecNome = @TecNome ");
-            
+            vSQL.Append("and PdvCodigo = @PdvCodigo");
 
-            object vResultado = vDB.ExecuteScalar(vSQL.ToString(), new SqlParameter[] { new SqlParameter("@TecNome", pNome ?? "") });
+            object vResultado = vDB.ExecuteScalar(vSQL.ToString(), new SqlParameter[] { new SqlParameter("@TecNome", pNome ?? ""), new SqlParameter("@PdvCodigo", pPDV) });
             if (vResultado == null)
                 throw new Exception("Código do Teclado PDV não encontrado!");
 

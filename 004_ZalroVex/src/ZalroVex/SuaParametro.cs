@@ -82,6 +82,10 @@ namespace ZalroVex
             else if (Operador == SuaOperador.Nulo)
                 _Retorno = "{0} is null";
 
+            // o like já põe as aspas: o valor entra só escapado
+            if (Operador == SuaOperador.Inicie || Operador == SuaOperador.Termine || Operador == SuaOperador.Contenha)
+                return String.Format(_Retorno, Campo, EscapaAspas(_Valor));
+
             return String.Format(_Retorno, Campo, Valor);
         }
     }

@@ -64,6 +64,7 @@ public partial class frmRelRecebimentoPeriodo: frmRelatorioBase
             _sbQuery.AppendLine("date(vndp.VndPDataPagamento) between '" + dtDataInicial.Value.ToString(SuaERPLiteAmbiente.Formato_Data) + "' and '" + dtDataFinal.Value.ToString(SuaERPLiteAmbiente.Formato_Data) + "'");
             _sbQuery.AppendLine("and vndp.VndPSituacao = 'B'");
             if (ucCliente.Selecionado) _sbQuery.AppendLine("and vnd.CliCodigo = '" + TextoSql(ucCliente.Value) + "'");
+            if (ucPlanoPagamento.Selecionado) _sbQuery.AppendLine("and vndp.PPgCodigo = '" + TextoSql(ucPlanoPagamento.Value) + "'");
             _sbQuery.AppendLine("order by vndp.VndPCodigo");
 
             _dsDados = _db.ExecuteFill(_sbQuery.ToString());

@@ -133,6 +133,8 @@ namespace FenraVex
         {
             if ((e.KeyCode == Keys.F) && (e.Modifiers == Keys.Control))
             {
+                if (AntesDePesquisar != null)
+                    AntesDePesquisar(this, null);
                 ChamaFormPesquisa();
             }
         }

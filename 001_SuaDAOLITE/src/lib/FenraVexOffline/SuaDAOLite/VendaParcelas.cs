@@ -182,7 +182,12 @@ namespace SuaDAOLite
 
         public IList<ObveVan.VendaParcelas> listaPorVenda(int pCodigo)
         {
-            return this.listaCampo(new List<SuaParametro>() { new SuaParametro("VndCodigo", pCodigo.ToString(), DbType.Int32) });
+            IList<ObveVan.VendaParcelas> lstvendaparcelas = this.listaCampo(new List<SuaParametro>() { new SuaParametro("VndCodigo", pCodigo.ToString(), DbType.Int32) });
+
+            if (lstvendaparcelas[0] == null)
+                lstvendaparcelas.Clear();
+
+            return lstvendaparcelas;
         }
 
         public void excluirPorVenda(int pVenda)
