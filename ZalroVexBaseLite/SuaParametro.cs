@@ -77,43 +77,43 @@ namespace ZalroVexBaseLite
 
         public String RetornaCondicao()
         {
-            string Tmp = "";
+            string Formato = "";
             if (Operador == SuaOperador.Igual || Operador == SuaOperador.Nenhum)
-                Tmp = "{0} = {1}";
+                Formato = "{0} = {1}";
             else if (Operador == SuaOperador.Diferente)
-                Tmp = "{0} <> {1}";
+                Formato = "{0} <> {1}";
             else if (Operador == SuaOperador.MaiorIgual)
-                Tmp = "{0} >= {1}";
+                Formato = "{0} >= {1}";
             else if (Operador == SuaOperador.Maior)
-                Tmp = "{0} > {1}";
+                Formato = "{0} > {1}";
             else if (Operador == SuaOperador.MenorIgual)
-                Tmp = "{0} <= {1}";
+                Formato = "{0} <= {1}";
             else if (Operador == SuaOperador.Menor)
-                Tmp = "{0} < {1}";
+                Formato = "{0} < {1}";
             else if (Operador == SuaOperador.Inicie)
-                Tmp = "{0} like '{1}%'";
+                Formato = "{0} like '{1}%'";
             else if (Operador == SuaOperador.Termine)
-                Tmp = "{0} like '%{1}'";
+                Formato = "{0} like '%{1}'";
             else if (Operador == SuaOperador.Contenha)
-                Tmp = "{0} like '%{1}%'";
+                Formato = "{0} like '%{1}%'";
             else if (Operador == SuaOperador.Entre)
-                Tmp = "{0} in ({1})";
+                Formato = "{0} in ({1})";
             else if (Operador == SuaOperador.Nulo)
-                Tmp = "{0} is null";
+                Formato = "{0} is null";
             else if (Operador == SuaOperador.NaoNulo)
-                Tmp = "{0} is not null";
+                Formato = "{0} is not null";
             else if (Operador == SuaOperador.NullOuEntre)
-                Tmp = "({0} is null or {0} in ({1}))";
+                Formato = "({0} is null or {0} in ({1}))";
             else if (Operador == SuaOperador.NullOuDiferente)
-                Tmp = "({0} is null or {0} <> ({1}))";
+                Formato = "({0} is null or {0} <> ({1}))";
             else if (Operador == SuaOperador.NullOuNaoEntre)
-                Tmp = "({0} is null or {0} not in ({1}))";
+                Formato = "({0} is null or {0} not in ({1}))";
 
             // o like já põe as aspas: o valor entra só escapado
             if (Operador == SuaOperador.Inicie || Operador == SuaOperador.Termine || Operador == SuaOperador.Contenha)
-                return String.Format(Tmp, Campo, EscapaAspas(_Valor));
+                return String.Format(Formato, Campo, EscapaAspas(_Valor));
 
-            return String.Format(Tmp, Campo, Valor);
+            return String.Format(Formato, Campo, Valor);
         }
     }
 
