@@ -18,7 +18,7 @@ namespace SuaDAOLite
 
             object valor = null;
             FenraVexSQLiteDB LibDB = new FenraVexSQLiteDB();
-            valor = LibDB.ExecuteScalar("select coalesce(max(" + QuotaIdentificador(pCampoChave) + "), 0) + 1 from " + QuotaIdentificador(pTabela));
+            valor = LibDB.ExecuteScalar("select coalesce(max(" + DelimitaIdentificador(pCampoChave) + "), 0) + 1 from " + DelimitaIdentificador(pTabela));
 
             if (valor == null)
                 return 1;
@@ -26,7 +26,7 @@ namespace SuaDAOLite
                 return Convert.ToInt32(valor);
         }
 
-        private static string QuotaIdentificador(string pNome)
+        private static string DelimitaIdentificador(string pNome)
         {
             if (pNome == null)
                 return "\"\"";

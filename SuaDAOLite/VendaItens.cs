@@ -177,8 +177,7 @@ namespace SuaDAOLite
             List<ZalroVexBaseLite.SuaParametro> lstParametros = new List<ZalroVexBaseLite.SuaParametro>();
             lstParametros.Add(new ZalroVexBaseLite.SuaParametro("VndICodigo", pCodigo.ToString(), System.Data.DbType.Int32));
             
-            IList<ObveVan.VendaItens> resultado = listaCampo(lstParametros);
-            return resultado[0];
+            return listaCampo(lstParametros)[0];
         }
         
         public IList<ObveVan.VendaItens> DataSetToList(DataSet ds)

@@ -177,8 +177,7 @@ namespace SuaDAOLite
             List<ZalroVexBaseLite.SuaParametro> lstParametros = new List<ZalroVexBaseLite.SuaParametro>();
             lstParametros.Add(new ZalroVexBaseLite.SuaParametro("VndCodigo", pCodigo.ToString(), System.Data.DbType.Int32));
             
-            IList<ObveVan.Venda> resultado = listaCampo(lstParametros);
-            return resultado[0];
+            return listaCampo(lstParametros)[0];
         }
         
         public IList<ObveVan.Venda> DataSetToList(DataSet ds)

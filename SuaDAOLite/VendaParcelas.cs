@@ -160,13 +160,13 @@ namespace SuaDAOLite
         {
             if (lstParametros != null)
             {
-                foreach (SuaParametro smp in lstParametros)
+                foreach (SuaParametro prm in lstParametros)
                 {
-                    if (smp.Campo == "FilCodigo" && smp.Valor == "''")
+                    if (prm.Campo == "FilCodigo" && prm.Valor == "''")
                     {
                     }
-                    else if (smp.Campo != "")
-                        sb.Append(" and " + smp.RetornaCondicao());
+                    else if (prm.Campo != "")
+                        sb.Append(" and " + prm.RetornaCondicao());
                 }
             }
 
@@ -175,7 +175,7 @@ namespace SuaDAOLite
             if (Transacao)
                 ds = LibDB.ExecuteFillManual(sb.ToString());
             else
-                ds = LibDB.ExecuteFill((sb.ToString()));
+                ds = LibDB.ExecuteFill(sb.ToString());
 
             return DataSetToList(ds);
         }
