@@ -35,7 +35,7 @@ public partial class frmRelLucroPeriodo: frmRelatorioBase
         private void btnImprimir_Click(object sender, EventArgs e)
         {
             Report _Report = new Report();
-            FenraVexSQLiteDB _FenraVexSQLiteDB = new FenraVexSQLiteDB();
+            FenraVexSQLiteDB _db = new FenraVexSQLiteDB();
             DataSet _dsDados = new DataSet();
             StringBuilder _sbQuery = new StringBuilder();
 
@@ -58,7 +58,7 @@ public partial class frmRelLucroPeriodo: frmRelatorioBase
             _sbQuery.AppendLine("group by vndi.ProCodigo, prd.ProNome");
             _sbQuery.AppendLine("order by vnd.VndCodigo");
 
-            _dsDados = _FenraVexSQLiteDB.ExecuteFill(_sbQuery.ToString());
+            _dsDados = _db.ExecuteFill(_sbQuery.ToString());
             _dsDados.Tables[0].TableName = "DTLUCROPERIODO";
 
             _Report.Load("rptLucroPeriodo.frx");
