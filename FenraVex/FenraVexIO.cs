@@ -56,8 +56,6 @@ namespace FenraVex
 
         public static string QuebraTexto(string pTexto, int pTamanhoLinha)
         {
-            string pTextoOK = "";
-
             if (pTexto.Length > pTamanhoLinha)
             {
                 int vQtdPassagens = pTexto.Length / pTamanhoLinha;
@@ -68,9 +66,7 @@ namespace FenraVex
                 }
             }
 
-            pTextoOK = pTexto;
-
-            return pTextoOK;
+            return pTexto;
         }
 
         public static string CaracterDireita(string pTexto, int pTamanho, char pCaracter)
@@ -83,12 +79,12 @@ namespace FenraVex
 
         public static string RetiraCaracterEspecialEnterComTrim(string pTexto)
         {
-            string pRetorno = pTexto;
+            string vRetorno = pTexto;
 
-            pRetorno = RetiraCaracterEspecial(pRetorno);
-            pRetorno = pRetorno.Replace(Environment.NewLine, " ");
+            vRetorno = RetiraCaracterEspecial(vRetorno);
+            vRetorno = vRetorno.Replace(Environment.NewLine, " ");
 
-            return pRetorno.Trim();
+            return vRetorno.Trim();
         }
 
         //Método que Retira Caracter Especial

@@ -46,7 +46,7 @@ namespace FenraVex
             btnOK = new System.Windows.Forms.Button();
             dgPesquisa = new System.Windows.Forms.DataGridView();
             contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(components);
-            toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            exportarParaCSVToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             gradeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             salvarOrdemDasColunasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             restaurarOrdemDasColunasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -232,16 +232,16 @@ namespace FenraVex
             // 
             // contextMenuStrip1
             // 
-            contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { toolStripMenuItem1, gradeToolStripMenuItem });
+            contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { exportarParaCSVToolStripMenuItem, gradeToolStripMenuItem });
             contextMenuStrip1.Name = "contextMenuStrip1";
             contextMenuStrip1.Size = new System.Drawing.Size(168, 48);
             // 
-            // toolStripMenuItem1
+            // exportarParaCSVToolStripMenuItem
             // 
-            toolStripMenuItem1.Name = "toolStripMenuItem1";
-            toolStripMenuItem1.Size = new System.Drawing.Size(167, 22);
-            toolStripMenuItem1.Text = "Exportar para CSV";
-            toolStripMenuItem1.Click += toolStripMenuItem1_Click;
+            exportarParaCSVToolStripMenuItem.Name = "exportarParaCSVToolStripMenuItem";
+            exportarParaCSVToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
+            exportarParaCSVToolStripMenuItem.Text = "Exportar para CSV";
+            exportarParaCSVToolStripMenuItem.Click += exportarParaCSVToolStripMenuItem_Click;
             // 
             // gradeToolStripMenuItem
             // 
@@ -424,7 +424,7 @@ namespace FenraVex
         private System.Windows.Forms.Button btnOK;
         protected System.Windows.Forms.DataGridView dgPesquisa;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem exportarParaCSVToolStripMenuItem;
         private System.Windows.Forms.TextBox txtFiltro;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.ComboBox cbOperacao;

@@ -82,10 +82,9 @@ namespace FenraVex
         public static Stream DownloadArquivo(string pURL)
         {
             var req = (HttpWebRequest)WebRequest.Create(pURL);
-            var rep = (HttpWebResponse)req.GetResponse();
-            var fileStream = rep.GetResponseStream();
+            var resp = (HttpWebResponse)req.GetResponse();
 
-            return fileStream;
+            return resp.GetResponseStream();
         }
     }
 }

@@ -398,21 +398,21 @@ namespace FenraVex
 
                     string strTabela = "";
 
-                    if (!string.IsNullOrEmpty(((SuaPesqTemplateItem)cbCampo.SelectedItem).Tabela))
+                    if (!string.IsNullOrEmpty(item.Tabela))
                     {
-                        strTabela = ((SuaPesqTemplateItem)cbCampo.SelectedItem).Tabela + ".";
+                        strTabela = item.Tabela + ".";
                     }
 
                     string strCampoWhere = "";
 
-                    if (!string.IsNullOrEmpty(((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoWhere))
-                        strCampoWhere = ((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoWhere;
+                    if (!string.IsNullOrEmpty(item.CampoWhere))
+                        strCampoWhere = item.CampoWhere;
                     else
                         strCampoWhere = cbCampo.SelectedValue.ToString();
 
-                    if (((SuaPesqTemplateItem)cbCampo.SelectedItem).TipoCampo == SuaPesqTipoCampo.spTcTexto)
+                    if (item.TipoCampo == SuaPesqTipoCampo.spTcTexto)
                     {
-                        if (string.IsNullOrEmpty(((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome))
+                        if (string.IsNullOrEmpty(item.CampoDeEscolhaNome))
                         {
                             switch (cbOperacao.Items[cbOperacao.SelectedIndex].ToString())
                             {
@@ -431,15 +431,15 @@ namespace FenraVex
                             }
                         }
                         else
-                            strPesquisa.AppendLine("and " + strTabela + ((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome + strOperacao + " '" + strValor + "'");
+                            strPesquisa.AppendLine("and " + strTabela + item.CampoDeEscolhaNome + strOperacao + " '" + strValor + "'");
                     }
                     else
-                        if (((SuaPesqTemplateItem)cbCampo.SelectedItem).TipoCampo == SuaPesqTipoCampo.spTcData)
-                            strPesquisa.AppendLine("and convert(date, " + strTabela + (string.IsNullOrEmpty(((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome) ? 
-                                                                                                strCampoWhere : ((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome) + ", 104)" + strOperacao + strValor);
+                        if (item.TipoCampo == SuaPesqTipoCampo.spTcData)
+                            strPesquisa.AppendLine("and convert(date, " + strTabela + (string.IsNullOrEmpty(item.CampoDeEscolhaNome) ? 
+                                                                                                strCampoWhere : item.CampoDeEscolhaNome) + ", 104)" + strOperacao + strValor);
                     else
                         strPesquisa.AppendLine("and " + strTabela +
-                            (string.IsNullOrEmpty(((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome) ? strCampoWhere : ((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome) + strOperacao + " '" + strValor + "'");
+                            (string.IsNullOrEmpty(item.CampoDeEscolhaNome) ? strCampoWhere : item.CampoDeEscolhaNome) + strOperacao + " '" + strValor + "'");
                 }
             }
             else
@@ -599,7 +599,7 @@ namespace FenraVex
             Close();
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void exportarParaCSVToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (dsDados == null || !(dsDados.Tables[0].Rows.Count > 0))
             {
@@ -637,10 +637,10 @@ namespace FenraVex
 
             objPesquisaMultiplo.Condicao = cbCondicao.Items[cbCondicao.SelectedIndex].ToString();
 
-            objPesquisaMultiplo.Tabela = ((SuaPesqTemplateItem)cbCampo.SelectedItem).Tabela;
-            objPesquisaMultiplo.CampoEscolhaNome = ((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoDeEscolhaNome;
+            objPesquisaMultiplo.Tabela = objPesquisaMultiplo.TemplateItem.Tabela;
+            objPesquisaMultiplo.CampoEscolhaNome = objPesquisaMultiplo.TemplateItem.CampoDeEscolhaNome;
             objPesquisaMultiplo.Campo = cbCampo.SelectedValue.ToString();
-            objPesquisaMultiplo.CampoWhere = ((SuaPesqTemplateItem)cbCampo.SelectedItem).CampoWhere;
+            objPesquisaMultiplo.CampoWhere = objPesquisaMultiplo.TemplateItem.CampoWhere;
 
             lstPesquisaMultiplo.Add(objPesquisaMultiplo);
 

@@ -273,8 +273,6 @@ namespace FenraVex
         /// </summary>
         public void ExecuteFill(string pComandoSQL, ref DataTable pDataTable)
         {
-            
-            DataTable teste = new DataTable();
             OracleDataAdapter da = new OracleDataAdapter(pComandoSQL, Conn);
             da.SelectCommand.CommandTimeout = 100000;
             AbreConexao();
