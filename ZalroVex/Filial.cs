@@ -38,7 +38,7 @@ namespace ZalroVex {
         public double? SaldoCaixa { get; set; }
         public string EstoquePorLocal { get; set; }
         public string ValidaMargemVenda { get; set; }
-        public string TipoSadoCaixa { get; set; }
+        public string TipoSaldoCaixa { get; set; }
         public DateTime? CaixaDataBase { get; set; }
         public string FilaOrdem { get; set; }
         public string PermiteLancarOS { get; set; }

@@ -10,7 +10,7 @@ namespace ZalroVex
             set;
         }
 
-        public String mipCodigoProduto
+        public String CodigoProduto
         {
             get;
             set;

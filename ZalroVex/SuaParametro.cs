@@ -12,20 +12,20 @@ namespace ZalroVex
         {
             get
             {
-                string _mValor = _Valor;
+                string NovoValor = _Valor;
                 if (TipoDados == DbType.Date)
                 {
-                    _mValor = "convert(date, '" + EscapaAspas(_mValor) + "', 103)";
+                    NovoValor = "convert(date, '" + EscapaAspas(NovoValor) + "', 103)";
                 }
                 else if (TipoDados == DbType.DateTime)
                 {
-                    _mValor = "convert(datetime, '" + EscapaAspas(_mValor) + "', 103)";
+                    NovoValor = "convert(datetime, '" + EscapaAspas(NovoValor) + "', 103)";
                 }
                 else if (TipoDados == DbType.String)
                 {
-                    _mValor = "'" + EscapaAspas(_mValor) + "'";
+                    NovoValor = "'" + EscapaAspas(NovoValor) + "'";
                 }
-                return _mValor;
+                return NovoValor;
             }
             set
             {
@@ -57,36 +57,36 @@ namespace ZalroVex
 
         public string RetornaCondicao()
         {
-            string _Retorno = "";
+            string Formato = "";
 
             if (Operador == SuaOperador.Igual || Operador == SuaOperador.Nenhum)
-                _Retorno = "{0} = {1}";
+                Formato = "{0} = {1}";
             else if (Operador == SuaOperador.Diferente)
-                _Retorno = "{0} <> {1}";
+                Formato = "{0} <> {1}";
             else if (Operador == SuaOperador.MaiorIgual)
-                _Retorno = "{0} >= {1}";
+                Formato = "{0} >= {1}";
             else if (Operador == SuaOperador.Maior)
-                _Retorno = "{0} > {1}";
+                Formato = "{0} > {1}";
             else if (Operador == SuaOperador.MenorIgual)
-                _Retorno = "{0} <= {1}";
+                Formato = "{0} <= {1}";
             else if (Operador == SuaOperador.Menor)
-                _Retorno = "{0} < {1}";
+                Formato = "{0} < {1}";
             else if (Operador == SuaOperador.Inicie)
-                _Retorno = "{0} like '{1}%'";
+                Formato = "{0} like '{1}%'";
             else if (Operador == SuaOperador.Termine)
-                _Retorno = "{0} like '%{1}'";
+                Formato = "{0} like '%{1}'";
             else if (Operador == SuaOperador.Contenha)
-                _Retorno = "{0} like '%{1}%'";
+                Formato = "{0} like '%{1}%'";
             else if (Operador == SuaOperador.Entre)
-                _Retorno = "{0} in ({1})";
+                Formato = "{0} in ({1})";
             else if (Operador == SuaOperador.Nulo)
-                _Retorno = "{0} is null";
+                Formato = "{0} is null";
 
             // o like já põe as aspas: o valor entra só escapado
             if (Operador == SuaOperador.Inicie || Operador == SuaOperador.Termine || Operador == SuaOperador.Contenha)
-                return String.Format(_Retorno, Campo, EscapaAspas(_Valor));
+                return String.Format(Formato, Campo, EscapaAspas(_Valor));
 
-            return String.Format(_Retorno, Campo, Valor);
+            return String.Format(Formato, Campo, Valor);
         }
     }
 }

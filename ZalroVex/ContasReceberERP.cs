@@ -13,7 +13,7 @@ namespace ZalroVex {
         public string SPC { get; set; }
         public DateTime? DataInclusaoSPC { get; set; }
         public DateTime? DataExclusaoSPC { get; set; }
-        public string SPCCpfCnpjoAvalistaFiador { get; set; }
-        public string SPCTipooAvalistaFiador { get; set; }
+        public string SPCCpfCnpjAvalistaFiador { get; set; }
+        public string SPCTipoAvalistaFiador { get; set; }
     }
 }

@@ -21,9 +21,9 @@ namespace ZalroVex {
         public string Telefone { get; set; }
         public string Celular { get; set; }
         public string Email { get; set; }
-        public Nullable<Int32> UsuariouarioCadastro { get; set; }
+        public Nullable<Int32> UsuarioCadastro { get; set; }
         public Nullable<DateTime> DataCadastro { get; set; }
-        public Nullable<Int32> UsuariouarioAlteracao { get; set; }
+        public Nullable<Int32> UsuarioAlteracao { get; set; }
         public Nullable<DateTime> DataAlteracao { get; set; }
     }
 }

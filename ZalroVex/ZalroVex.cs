@@ -319,7 +319,7 @@ namespace ZalroVex {
         public int? Nota { get; set; }
         public string Serie { get; set; }
         public int? Cliente { get; set; }
-        public int? ClienteEnderecogoEntrega { get; set; }
+        public int? ClienteEnderecoEntrega { get; set; }
         public DateTime? DataEnvioNFe { get; set; }
         public DateTime? DataAutorizacaoNFe { get; set; }
         public int? CodigoRetornoNFe { get; set; }
