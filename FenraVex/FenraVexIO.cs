@@ -344,7 +344,7 @@ namespace FenraVex
 
         public static string FormataValorFinanceira(object pValor, int pCasa)
         {
-            return Convert.ToDouble(pValor).ToString("#,0." + "".PadRight(pCasa, '0')).ToString().Replace(".", "").Replace(",", ".");
+            return Convert.ToDouble(pValor).ToString("#,0." + "".PadRight(pCasa, '0')).Replace(".", "").Replace(",", ".");
         }
     }
 

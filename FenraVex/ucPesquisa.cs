@@ -165,20 +165,20 @@ namespace FenraVex
             tSQL.AppendLine("select * from " + _PesqTemplate.NomeDaTabela);
             tSQL.AppendLine("where 1=1 and " + _PesqTemplate.CampoChave + " = '" + txtPesquisa.Text.Replace("'", "''") + "'");
 
-            string tlRetorno = "";
-            int? tiRetorno = null;
+            string tFilial = "";
+            int? tEmpresa = null;
 
             if (!_PesqTemplate.NaoFiltraFilial)
-                tlRetorno = FenraVexFuncoes.RetornaFilial(_PesqTemplate.NomeDaTabela, Template.ConnectionString, Template.TipoBancoDados);
+                tFilial = FenraVexFuncoes.RetornaFilial(_PesqTemplate.NomeDaTabela, Template.ConnectionString, Template.TipoBancoDados);
 
             if (!_PesqTemplate.NaoFiltraEmpresa)                
-                tiRetorno = FenraVexFuncoes.RetornaEmpresa(_PesqTemplate.NomeDaTabela, Template.ConnectionString, Template.TipoBancoDados);
+                tEmpresa = FenraVexFuncoes.RetornaEmpresa(_PesqTemplate.NomeDaTabela, Template.ConnectionString, Template.TipoBancoDados);
 
-            if (!String.IsNullOrEmpty(tlRetorno))
-                tSQL.AppendLine("and " + _PesqTemplate.NomeDaTabela + ".FilCodigo = '" + tlRetorno + "'");
+            if (!String.IsNullOrEmpty(tFilial))
+                tSQL.AppendLine("and " + _PesqTemplate.NomeDaTabela + ".FilCodigo = '" + tFilial + "'");
 
-            if (tiRetorno.HasValue)
-                tSQL.AppendLine("and " + _PesqTemplate.NomeDaTabela + ".EmpCodigo = " + tiRetorno.Value.ToString());
+            if (tEmpresa.HasValue)
+                tSQL.AppendLine("and " + _PesqTemplate.NomeDaTabela + ".EmpCodigo = " + tEmpresa.Value.ToString());
 
             if (!String.IsNullOrEmpty(SQLWhere))
                 tSQL.AppendLine("and " + SQLWhere);
