@@ -64,15 +64,13 @@ namespace FenraVex
             
             #region Imagem
             // Aqui abrimos o arquivo de imagem para leitura   
-            FileStream fileStream = new System.IO.FileStream(FenraVexFuncoes.Parametro("RelatorioLogo", pFilial), FileMode.Open, FileAccess.Read);
+            using (FileStream fileStream = new System.IO.FileStream(FenraVexFuncoes.Parametro("RelatorioLogo", pFilial), FileMode.Open, FileAccess.Read))
             // Um arquivo de imagem é binário. Utilizamos BinaryReader para lê-lo
-            System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(fileStream);
-
-            vLinha.Logo = binaryReader.ReadBytes(Convert.ToInt32( binaryReader.BaseStream.Length));
+            using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(fileStream))
+            {
+                vLinha.Logo = binaryReader.ReadBytes(Convert.ToInt32( binaryReader.BaseStream.Length));
+            }
             #endregion
-
-            binaryReader.Close();
-            fileStream.Close();
 
             vTabela.DTCABECALHO.AddDTCABECALHORow(vLinha);
 

@@ -14,7 +14,7 @@ namespace FenraVex
         }
 
         /// <summary>
-        /// Escreve a tabela em CSV: cabeçalho com os nomes das colunas e uma linha por registro, sem quebras de linha nos valores
+        /// Escreve a tabela em CSV: cabeçalho com os nomes das colunas e uma linha por registro, sem quebras de linha nos valores, e entre aspas os valores com o delimitador ou aspas
         /// </summary>
         public static void ExportaCSV(DataTable dt, TextWriter pSaida, string delimiter)
         {
@@ -27,7 +27,10 @@ namespace FenraVex
             {
                 for (int k = 0; k < dt.Columns.Count; k++)
                 {
-                    pSaida.Write(row[k].ToString().Replace("\n", "").Replace("\r", ""));
+                    string vValor = row[k].ToString().Replace("\n", "").Replace("\r", "");
+                    if (vValor.Contains(delimiter) || vValor.Contains("\""))
+                        vValor = "\"" + vValor.Replace("\"", "\"\"") + "\"";
+                    pSaida.Write(vValor);
                     pSaida.Write(k < dt.Columns.Count - 1 ? delimiter : Environment.NewLine);
                 }
             }

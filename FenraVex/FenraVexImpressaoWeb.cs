@@ -16,37 +16,27 @@ namespace FenraVex
 
         public void RenderizaPDF(BinaryReader vStream)
         {
-            try
-            {
-                BinaryReader arquivoRenderizado = vStream;
-                HttpContext.Current.Response.ClearContent();
-                HttpContext.Current.Response.ClearHeaders();
-                HttpContext.Current.Response.AddHeader("Content-Length", arquivoRenderizado.BaseStream.Length.ToString());
-                HttpContext.Current.Response.ContentType = "application/pdf";
-                HttpContext.Current.Response.BinaryWrite(arquivoRenderizado.ReadBytes(Convert.ToInt32(arquivoRenderizado.BaseStream.Length)));
-                HttpContext.Current.Response.Flush();
-                HttpContext.Current.Response.Close();
-                arquivoRenderizado.Close();
-            }
-            catch (Exception)
-            { }
+            BinaryReader arquivoRenderizado = vStream;
+            HttpContext.Current.Response.ClearContent();
+            HttpContext.Current.Response.ClearHeaders();
+            HttpContext.Current.Response.AddHeader("Content-Length", arquivoRenderizado.BaseStream.Length.ToString());
+            HttpContext.Current.Response.ContentType = "application/pdf";
+            HttpContext.Current.Response.BinaryWrite(arquivoRenderizado.ReadBytes(Convert.ToInt32(arquivoRenderizado.BaseStream.Length)));
+            HttpContext.Current.Response.Flush();
+            HttpContext.Current.Response.Close();
+            arquivoRenderizado.Close();
         }
 
         public void RenderizaExcel(BinaryReader vStream)
         {
-            try
-            {
-                BinaryReader arquivoRenderizado = vStream;
-                HttpContext.Current.Response.ClearContent();
-                HttpContext.Current.Response.ClearHeaders();
-                HttpContext.Current.Response.ContentType = "application/vnd.ms-excel";
-                HttpContext.Current.Response.BinaryWrite(arquivoRenderizado.ReadBytes(Convert.ToInt32(arquivoRenderizado.BaseStream.Length)));
-                HttpContext.Current.Response.Flush();
-                HttpContext.Current.Response.Close();
-                arquivoRenderizado.Close();
-            }
-            catch (Exception)
-            {}
+            BinaryReader arquivoRenderizado = vStream;
+            HttpContext.Current.Response.ClearContent();
+            HttpContext.Current.Response.ClearHeaders();
+            HttpContext.Current.Response.ContentType = "application/vnd.ms-excel";
+            HttpContext.Current.Response.BinaryWrite(arquivoRenderizado.ReadBytes(Convert.ToInt32(arquivoRenderizado.BaseStream.Length)));
+            HttpContext.Current.Response.Flush();
+            HttpContext.Current.Response.Close();
+            arquivoRenderizado.Close();
         }
 
         public void ExecutaRelatorio(string pRelatorio, DataTable pDataSource)

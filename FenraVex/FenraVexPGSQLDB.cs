@@ -133,6 +133,7 @@ namespace FenraVex
             finally
             {
                 Cmd.CommandType = System.Data.CommandType.Text;
+                Cmd.CommandTimeout = Conn.CommandTimeout;
                 FechaConexao();
             }
 

@@ -58,7 +58,7 @@ namespace FenraVex
 
             pCpf = pCpf.Trim();
             pCpf = pCpf.Replace(".", "").Replace("-", "");
-            if (pCpf.Length != 11)
+            if (pCpf.Length != 11 || pCpf.Any(c => c < '0' || c > '9'))
             {
                 return false;
             }
@@ -117,7 +117,7 @@ namespace FenraVex
 
             pCnpj = pCnpj.Trim();
             pCnpj = pCnpj.Replace(".", "").Replace("-", "").Replace("/", "");
-            if (pCnpj.Length != 14)
+            if (pCnpj.Length != 14 || pCnpj.Any(c => c < '0' || c > '9') || pCnpj == new string(pCnpj[0], 14))
             {
                 return false;
             }

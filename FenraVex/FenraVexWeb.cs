@@ -16,13 +16,14 @@ namespace FenraVex
             var conn = (HttpWebRequest)WebRequest.Create(address);
 
             conn.Method = method;
+            conn.Timeout = 15000;
+
+            //Cabeçalho adicional, caso informado
+            if (!string.IsNullOrEmpty(pHeaderName))
+                conn.Headers.Add(pHeaderName, pHeaderValue);
 
             if (method == "POST")
             {
-                //Cabeçalho adicional, caso informado
-                if (!string.IsNullOrEmpty(pHeaderName))
-                    conn.Headers.Add(pHeaderName, pHeaderValue);
-
                 //Só envia o body caso esteja preenchido
                 if (!string.IsNullOrEmpty(body))
                 {
@@ -38,7 +39,6 @@ namespace FenraVex
                     conn.ContentLength = 0;
             }
 
-            conn.Timeout = 15000;
             conn.CachePolicy = new System.Net.Cache.RequestCachePolicy(System.Net.Cache.RequestCacheLevel.BypassCache);
 
             var retorno = string.Empty;

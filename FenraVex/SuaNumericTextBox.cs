@@ -72,7 +72,7 @@ namespace FenraVex
             {
                 var retorno = 0;
 
-                int.TryParse(Text, out retorno);
+                int.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out retorno);
 
                 return retorno;
             }

@@ -97,6 +97,7 @@ namespace FenraVex
                 ucForm.Pesquisa = this;
                 ucForm.lstPesquisaMultiploPadrao = lstPesquisaMultiploPadrao;
                 tRetorno = ucForm.ShowDialog();
+                ucForm.Dispose();
                 if (AoPesquisar != null)
                     AoPesquisar(this, null);
             }
@@ -107,6 +108,7 @@ namespace FenraVex
                 ucForm.Template = Template;
                 ucForm.Pesquisa = this;
                 tRetorno = ucForm.ShowDialog();
+                ucForm.Dispose();
                 if (AoPesquisar != null)
                     AoPesquisar(this, null);
             }
@@ -227,6 +229,9 @@ namespace FenraVex
             txtPesquisa.Focus();
             txtPesquisa.SelectAll();
             Selecionado = false;
+            ValorChave = "";
+            Descricao = "";
+            LinhaDados = null;
             if (AoLimpar != null) AoLimpar(this, null);
         }
 

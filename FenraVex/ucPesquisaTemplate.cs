@@ -68,6 +68,7 @@ namespace FenraVex
             vPesquisa.Pesquisa = null;
             vPesquisa.ShowDialog();
             vPesquisa.PesqTemplate.SQLWhere = vSQLWhere;
+            vPesquisa.Dispose();
 
             return vPesquisa.PesquisaRetorno;
 
@@ -97,6 +98,7 @@ namespace FenraVex
             vPesquisa.Pesquisa = null;
             vPesquisa.ShowDialog();
             vPesquisa.PesqTemplate.SQLWhere = vSQLWhere;
+            vPesquisa.Dispose();
 
             return vPesquisa.PesquisaRetorno;
 
@@ -116,6 +118,7 @@ namespace FenraVex
             vPesquisa.Pesquisa = null;
 
             vPesquisa.ShowDialog();
+            vPesquisa.Dispose();
 
             return vPesquisa.PesquisaRetorno;
         }
@@ -146,6 +149,7 @@ namespace FenraVex
 
             vPesquisa.ShowDialog();
             vPesquisa.PesqTemplate.SQLWhere = vSQLWhere;
+            vPesquisa.Dispose();
 
             return vPesquisa.PesquisaRetorno;
         }
